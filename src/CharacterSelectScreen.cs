@@ -1,0 +1,26 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Storage;
+
+namespace GameStateManagement
+{
+    internal class CharacterSelectScreen : MenuScreen
+    {
+        #region private Variables
+        string clintBio;
+        string jinBio;
+        string lynxBio;
+        string lackeyBio;
+
+        int currentCharacter;
+        #endregion
+
+        #region Handle Input
+
+        #endregion
+    }
+}

@@ -1,0 +1,35 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Anarian.Interfaces;
+
+namespace GameStateManagement
+{
+    public partial class CustomGraphicsDeviceManager : GraphicsDeviceManager
+    {
+        public CustomGraphicsDeviceManager(Game game)
+            : base(game)
+        {
+
+        }
+
+        /// <summary>
+        /// Write-only; it sets the stored flag without any check against the current display mode.
+        /// </summary>
+        public bool IsWideScreenOnly
+        {
+            set
+            {
+                isWideScreenOnly = value;
+            }
+        }
+
+        /// <summary>
+        /// Runs once before first use of the type, so WideScreenRatio is 16/9, about 1.778, for
+        /// every instance.
+        /// </summary>
+        static CustomGraphicsDeviceManager()
+        {
+            WideScreenRatio = 16f / 9f;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Storage;
+
+namespace GameStateManagement
+{
+    public class FXBioWeapon
+    {
+        /// <summary>
+        /// Both start at zero, the same pair and defaults as FXFlamethrower.
+        /// </summary>
+        public float brightness = 0.0f;
+        public float partdensity = 0.0f;
+    }
+}

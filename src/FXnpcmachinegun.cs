@@ -1,0 +1,20 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Storage;
+
+namespace GameStateManagement
+{
+    public class FXNPCMachineGun
+    {
+        /// <summary>
+        /// Four times the reach of the player machine gun's 1200.
+        /// </summary>
+        public int distance = 4800; //How far is the bullet trajectory? (for calculating collisions with characters)
+        public float speed = 1.5f; //floats multiplied with the initial velocity for dynamic temporary speed control.
+        public float velocity = 13.75f;
+    }
+}

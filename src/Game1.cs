@@ -1,0 +1,87 @@
+using System;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Media;
+using Microsoft.Xna.Framework.Net;
+using Microsoft.Xna.Framework.Storage;
+using EasyStorage;
+using Anarian.Animesh;
+using Anarian.Misc;
+using Anarian.Attributes;
+using Anarian.Enums;
+
+namespace GameStateManagement
+{
+    /// <summary>
+    /// This is the main type for your game
+    /// </summary>
+    public class Game1 : Microsoft.Xna.Framework.Game
+    {
+
+        /// <summary>
+        /// UnloadContent will be called once per game and is the place to unload
+        /// all content.
+        /// </summary>
+        protected override void UnloadContent()
+        {
+        }
+
+        /// <summary>
+        /// Allows the game to run logic such as updating the world,
+        /// checking for collisions, gathering input, and playing audio.
+        /// </summary>
+        /// <param name="gameTime">Provides a snapshot of timing values.</param>
+        protected override void Update(GameTime gameTime)
+        {
+            // Audio and input update before base.Update, so the screens that update inside
+            // base.Update see this frame's input.
+            GameAudioEngine.Update();
+            Input.Update();
+
+            // The real game logic is in the screen manager, which we call here.
+            base.Update(gameTime);
+        }
+    }
+    #region EventArgs
+
+    internal partial class OperationCompletedEventArgs : EventArgs
+    {
+        /// <summary>
+        /// Carries the async result of a finished operation together with the player who started
+        /// it.
+        /// </summary>
+        public IAsyncResult AsyncResult
+        {
+            get { return asyncResult; }
+            set { asyncResult = value; }
+        }
+
+        public PlayerIndex PlayerIndex
+        {
+            get { return playerIndex; }
+            set { playerIndex = value; }
+        }
+
+        /// <summary>
+        /// Only the async result is set here; PlayerIndex keeps its default unless set afterwards.
+        /// </summary>
+        public OperationCompletedEventArgs(IAsyncResult asyncResult)
+        {
+            this.asyncResult = asyncResult;
+        }
+    }
+
+
+    internal partial class PlayerIndexEventArgs : EventArgs
+    {
+        public PlayerIndexEventArgs(PlayerIndex playerIndex)
+        {
+            this.playerIndex = playerIndex;
+        }
+    }
+    #endregion   
+}

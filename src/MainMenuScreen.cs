@@ -1,0 +1,28 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Storage;
+
+namespace GameStateManagement
+{
+    internal class MainMenuScreen : MenuScreen
+    {
+        #region Initialization
+
+        /// <summary>
+        /// Adds nothing beyond the MenuScreen load.
+        /// </summary>
+        public override void LoadContent()
+        {
+            base.LoadContent();
+        }
+
+
+        #endregion
+
+    }
+
+}

@@ -1,0 +1,19 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Net;
+
+namespace GameStateManagement
+{
+    internal class NetworkSessionComponent : GameComponent
+    {
+        #region GameComponent Methods
+
+        /// <summary>
+        /// Adds nothing to base initialization.
+        /// </summary>
+        public override void Initialize()
+        {
+            base.Initialize();
+        }
+        #endregion
+    }
+}

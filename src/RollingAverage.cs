@@ -1,0 +1,9 @@
+namespace GameStateManagement
+{
+    internal class RollingAverage
+    {
+        int sampleCount;
+        float valueSum;
+        int currentPosition;
+    }
+}

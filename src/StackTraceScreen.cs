@@ -1,0 +1,31 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Storage;
+
+namespace GameStateManagement
+{
+    internal partial class StackTraceScreen : GameScreen
+    {
+        string message; //Not in use
+        /// <summary>
+        /// The one-argument constructor leaves this to the chained overload, passing true and then
+        /// false.
+        /// </summary>
+        bool OnlyOneButton;
+
+        #region Initialization
+
+        /// <summary>
+        /// Constructor has the have both buttons
+        /// </summary>
+        public StackTraceScreen(string message)
+            : this(message, true, false)
+        { }
+
+        #endregion
+    }
+}

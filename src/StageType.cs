@@ -1,0 +1,19 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Storage;
+
+namespace GameStateManagement
+{
+    public enum StageType
+    {
+        /// <summary>
+        /// Indoor is 0, so this is the type of a Stage that is never given one.
+        /// </summary>
+        Indoor,
+        Outdoor
+    }
+}
