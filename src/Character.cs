@@ -7,6 +7,8 @@ namespace GameStateManagement
     public class Character
     {
         public Renderer renderer = null;
+        public Vector2 Position;
+        public Vector2 MoveTo; //where the character is heading
         public float UpperRotation = 0.0f;
         public float UpperRotationLocal = 0.0f;
         public float LowerRotation = 0.0f;

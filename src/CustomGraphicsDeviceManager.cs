@@ -1,11 +1,13 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Anarian.Interfaces;
 
 namespace GameStateManagement
 {
     public partial class CustomGraphicsDeviceManager : GraphicsDeviceManager
     {
+        bool isWideScreenOnly;
+        static float WideScreenRatio;
+
         public CustomGraphicsDeviceManager(Game game)
             : base(game)
         {

@@ -8,11 +8,6 @@ using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 using Microsoft.Xna.Framework.Net;
 using Microsoft.Xna.Framework.Storage;
-using EasyStorage;
-using Anarian.Animesh;
-using Anarian.Misc;
-using Anarian.Attributes;
-using Anarian.Enums;
 
 namespace GameStateManagement
 {
@@ -21,6 +16,36 @@ namespace GameStateManagement
     /// </summary>
     public class Game1 : Microsoft.Xna.Framework.Game
     {
+        CustomGraphicsDeviceManager graphics;
+        ScreenManager screenManager;
+        MessageDisplayComponent messageDisplay;
+
+        /// <summary>
+        /// The screen manager and the notification display are components of the game; the
+        /// latter is also the IMessageDisplay service that screens look up.
+        /// </summary>
+        public Game1()
+        {
+            graphics = new CustomGraphicsDeviceManager(this);
+            Content.RootDirectory = "Content";
+
+            screenManager = new ScreenManager(this);
+            Components.Add(screenManager);
+
+            messageDisplay = new MessageDisplayComponent(this);
+            Components.Add(messageDisplay);
+            Services.AddService(typeof(IMessageDisplay), messageDisplay);
+        }
+
+        /// <summary>
+        /// LoadContent runs once the graphics device exists, so the first screens go on here.
+        /// </summary>
+        protected override void LoadContent()
+        {
+            screenManager.AddScreen(new BackgroundScreen());
+            screenManager.AddScreen(new MainMenuScreen());
+        }
+
 
         /// <summary>
         /// UnloadContent will be called once per game and is the place to unload
@@ -50,6 +75,9 @@ namespace GameStateManagement
 
     internal partial class OperationCompletedEventArgs : EventArgs
     {
+        IAsyncResult asyncResult;
+        PlayerIndex playerIndex;
+
         /// <summary>
         /// Carries the async result of a finished operation together with the player who started
         /// it.
@@ -78,6 +106,8 @@ namespace GameStateManagement
 
     internal partial class PlayerIndexEventArgs : EventArgs
     {
+        PlayerIndex playerIndex;
+
         public PlayerIndexEventArgs(PlayerIndex playerIndex)
         {
             this.playerIndex = playerIndex;

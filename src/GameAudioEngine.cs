@@ -1,3 +1,4 @@
+using System;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
@@ -17,6 +18,18 @@ namespace GameStateManagement
         public static string currentTrack; //the track the engine will play
         public static string transitionTrack; //what track will next play
 
+        /// <summary>
+        /// Called once a frame: a waiting track becomes the current one. No song assets exist,
+        /// so nothing is played.
+        /// </summary>
+        public static void Update()
+        {
+            if (transitionTrack != null)
+            {
+                currentTrack = transitionTrack;
+                transitionTrack = null;
+            }
+        }
     }
 }
 
@@ -52,6 +65,21 @@ namespace GameStateManagement
         public string Text
         {
             set { text = value; }
+        }
+        #endregion
+        #region Events
+        /// <summary>
+        /// Event raised when the menu entry is highlighted.
+        /// </summary>
+        public event EventHandler<PlayerIndexEventArgs> Highlighted;
+
+        /// <summary>
+        /// Method for raising the Highlighted event.
+        /// </summary>
+        protected internal virtual void OnHighlightEntry(PlayerIndex playerIndex)
+        {
+            if (Highlighted != null)
+                Highlighted(this, new PlayerIndexEventArgs(playerIndex));
         }
         #endregion
     }

@@ -29,6 +29,8 @@ namespace GameStateManagement
     }
     public partial class WriteMarshal : Marshal
     {
+        System.IO.BinaryWriter writer;
+
         public WriteMarshal(System.IO.BinaryWriter bw)
         {
             this.writer = bw;
@@ -53,6 +55,8 @@ namespace GameStateManagement
     }
     public partial class ReadMarshal : Marshal
     {
+        System.IO.BinaryReader reader;
+
         public ReadMarshal(System.IO.BinaryReader br)
         {
             this.reader = br;

@@ -42,6 +42,16 @@ namespace GameStateManagement
         #region Initialization
 
         /// <summary>
+        /// Constructor for a level found at the given path.
+        /// </summary>
+        public Level(ScreenManager screenManager, string path, bool haveStage)
+        {
+            this.screenManager = screenManager;
+            this.path = path;
+            this.haveStage = haveStage;
+        }
+
+        /// <summary>
         /// Constructor.
         /// </summary>
         public Level(ScreenManager ScreenManager, string Path, bool haveStage, List<Character> enemiesToLoad, List<EnemySpawner> enemySpawnersToLoad, List<DropItem> droppedItemsToLoad, List<string> completedStages, List<string> completedEvents)
@@ -113,5 +123,16 @@ namespace GameStateManagement
         Stage currentStage;
         Stage targetStage;
         Stage loadedStage;
+
+        ScreenManager screenManager;
+        ContentManager levelContent;
+        Texture2D thumbnail;
+        Vector2 overworldPos;
+        List<string> completed;
+        List<string> eventsCompleted;
+
+        List<Character> enemiesToLoad;
+        List<EnemySpawner> enemySpawnersToLoad;
+        List<DropItem> droppedItemsToLoad;
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
@@ -10,6 +11,7 @@ namespace GameStateManagement
 {
     internal abstract class MenuScreen : GameScreen
     {
+        protected List<MenuEntry> menuEntries = new List<MenuEntry>();
         int selectedEntry = 0;
         string menuTitle; //Not in use
         MenuAlignment va;
@@ -23,7 +25,8 @@ namespace GameStateManagement
         }
         /// <summary>
         /// Write-only: subclasses can move the highlight but have no getter to read the index back.
+        /// The entry the highlight moves to raises its Highlighted event.
         /// </summary>
-        protected int SelectedEntry { set { selectedEntry = value; } }
+        protected int SelectedEntry { set { selectedEntry = value; menuEntries[selectedEntry].OnHighlightEntry(PlayerIndex.One); } }
     }
 }

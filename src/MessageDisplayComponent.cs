@@ -1,13 +1,11 @@
 #region Using Statements
 using System;
+using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 
-using Anarian.Enums;
-using Anarian.Animesh;
-using GameStateManagement.Environment;
 #endregion
 namespace GameStateManagement
 {
@@ -23,8 +21,12 @@ namespace GameStateManagement
         /// <summary>
         /// Stores the text and time of a notification.
         /// </summary>
-        partial class NotificationMessage
+        internal partial class NotificationMessage
         {
+            public string Text;
+            public float Position;
+            public TimeSpan Age;
+
             /// <summary>
             /// Create a new NotificationMessage.
             /// </summary>
@@ -40,6 +42,39 @@ namespace GameStateManagement
             }
         }
 
+
+        #endregion
+
+        #region Fields
+
+        internal List<NotificationMessage> messages = new List<NotificationMessage>();
+
+        #endregion
+
+        #region Initialization
+
+        /// <summary>
+        /// Constructs a new message display component.
+        /// </summary>
+        public MessageDisplayComponent(Game game)
+            : base(game)
+        {
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// Shows a new notification message, formatted with its parameters.
+        /// </summary>
+        public void ShowMessage(string message, params object[] parameters)
+        {
+            string formattedMessage = string.Format(message, parameters);
+
+            // Each new message stacks below the ones already showing.
+            messages.Add(new NotificationMessage(formattedMessage, messages.Count));
+        }
 
         #endregion
     }

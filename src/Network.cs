@@ -1,8 +1,6 @@
 #region Using Statements
 using System;
 using System.Net.NetworkInformation;
-using Anarian.Animesh;
-using Anarian.Misc;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
@@ -20,6 +18,48 @@ namespace GameStateManagement
     public partial class Network : GameComponent
     {
         #region Fleshed Out Network Classes
+
+        public Network(Game game)
+            : base(game)
+        {
+        }
+
+        /// <summary>
+        /// Disposes the current session, if any, and forgets it.
+        /// </summary>
+        protected void DisposeSession()
+        {
+            if (session != null)
+            {
+                session.Dispose();
+                session = null;
+            }
+        }
+
+        /// <summary>
+        /// Saves the request and makes a session for it; a request equal to the current one is
+        /// ignored unless it is a retry. The None type leaves no session.
+        /// </summary>
+        public void SetSessionTypeDesired(HighScoreSessionType type, NetworkSessionType netType,
+            NetworkSessionProperties matchParams, int localPlayerCount, int totalPlayerCount)
+        {
+            if (!tryingAgain && type == sessionType && netType == this.netType
+                && matchParams == saveMatchParams && localPlayerCount == saveLocalPlayerCount
+                && totalPlayerCount == saveTotalPlayerCount)
+                return;
+
+            tryingAgain = false;
+            sessionType = type;
+            this.netType = netType;
+            saveMatchParams = matchParams;
+            saveLocalPlayerCount = localPlayerCount;
+            saveTotalPlayerCount = totalPlayerCount;
+
+            DisposeSession();
+            if (type != HighScoreSessionType.None)
+                session = NetworkSession.Create(netType, localPlayerCount, totalPlayerCount, 0,
+                    matchParams);
+        }
 
         /// <summary>
         /// The session is released before the base dispose, so the session is gone before the
@@ -51,6 +91,8 @@ namespace GameStateManagement
         /// </summary>
         class PacketMarshalWriter : Marshal
         {
+            public PacketWriter Writer;
+
             #region Marshal implementations
 
             public void Marshal(string name, ref string txt)
@@ -74,6 +116,8 @@ namespace GameStateManagement
         /// </summary>
         class PacketMarshalReader : Marshal
         {
+            public PacketReader Reader;
+
             #region Marshal implementations
             public void Marshal(string name, ref string txt)
             {
@@ -92,6 +136,11 @@ namespace GameStateManagement
 
         partial class JoinedGamer
         {
+            NetworkGamer gamer;
+            int ix;
+            bool clearToSend;
+            PacketMarshalWriter pmw;
+
             /// <summary>
             /// A new gamer starts at index 0, is clear to send, and has its own packet writer.
             /// </summary>
@@ -107,6 +156,14 @@ namespace GameStateManagement
         #endregion
 
         #region Fields
+
+        internal NetworkSession session;
+        HighScoreSessionType sessionType;
+        NetworkSessionType netType;
+        NetworkSessionProperties saveMatchParams;
+        int saveLocalPlayerCount;
+        int saveTotalPlayerCount;
+        bool tryingAgain;
 
         /// <summary>
         /// One shared random generator, so values drawn in quick succession do not repeat the same

@@ -5,6 +5,15 @@ namespace GameStateManagement
 {
     internal class NetworkSessionComponent : GameComponent
     {
+        #region Initialization
+
+        public NetworkSessionComponent(Game game)
+            : base(game)
+        {
+        }
+
+        #endregion
+
         #region GameComponent Methods
 
         /// <summary>

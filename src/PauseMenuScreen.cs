@@ -26,6 +26,56 @@ namespace GameStateManagement
         public static string currentMenuBackground = "Backgrounds\\menu_background";
 
         /// <summary>
+        /// The background on show: each highlight handler swaps in the one for its entry.
+        /// </summary>
+        internal Texture2D background;
+        Texture2D menuBackground;
+        Texture2D armoryBackground;
+        Texture2D sanctuaryBackground;
+        Texture2D saveBackground;
+        Texture2D exitBackground;
+
+        /// <summary>
+        /// Constructor builds the menu entries and hooks each one's highlight handler.
+        /// </summary>
+        public PauseMenuScreen()
+        {
+            MenuEntry resumeMenuEntry = new MenuEntry("Resume");
+            MenuEntry armoryMenuEntry = new MenuEntry("Armory");
+            MenuEntry sanctuaryMenuEntry = new MenuEntry("Sanctuary");
+            MenuEntry saveMenuEntry = new MenuEntry("Save");
+            MenuEntry quitGameMenuEntry = new MenuEntry("Quit Game");
+
+            resumeMenuEntry.Highlighted += ResumeEntryHighlighted;
+            armoryMenuEntry.Highlighted += ArmoryEntryHighlighted;
+            sanctuaryMenuEntry.Highlighted += SanctuaryEntryHighlighted;
+            saveMenuEntry.Highlighted += SaveEntryHighlighted;
+            quitGameMenuEntry.Highlighted += QuitGameMenuEntryHighlighted;
+
+            menuEntries.Add(resumeMenuEntry);
+            menuEntries.Add(armoryMenuEntry);
+            menuEntries.Add(sanctuaryMenuEntry);
+            menuEntries.Add(saveMenuEntry);
+            menuEntries.Add(quitGameMenuEntry);
+        }
+
+        /// <summary>
+        /// Load graphics content for the screen; the menu background shows first.
+        /// </summary>
+        public override void LoadContent()
+        {
+            base.LoadContent();
+
+            menuBackground = content.Load<Texture2D>(currentMenuBackground);
+            armoryBackground = content.Load<Texture2D>("Backgrounds\\armory_background");
+            sanctuaryBackground = content.Load<Texture2D>("Backgrounds\\sanctuary_background");
+            saveBackground = content.Load<Texture2D>("Backgrounds\\save_background");
+            exitBackground = content.Load<Texture2D>("Backgrounds\\exit_background");
+
+            background = menuBackground;
+        }
+
+        /// <summary>
         /// Unload graphics content for the screen.
         /// </summary>
         public override void UnloadContent()

@@ -26,6 +26,22 @@ namespace GameStateManagement
             : this(message, true, false)
         { }
 
+        /// <summary>
+        /// Constructor lets the caller ask for the usage text and for a single button.
+        /// </summary>
+        public StackTraceScreen(string message, bool includeUsageText, bool onlyOneButton)
+        {
+            const string usageText = "\nA button, Space, Enter = ok" +
+                                     "\nB button, Esc = cancel";
+
+            if (includeUsageText)
+                this.message = message + usageText;
+            else
+                this.message = message;
+
+            OnlyOneButton = onlyOneButton;
+        }
+
         #endregion
     }
 }

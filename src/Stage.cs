@@ -74,6 +74,21 @@ namespace GameStateManagement
         string name;
         StageType type;
 
+        ContentManager content;
+        Texture2D background;
+        Texture2D collision;
+        Texture2D shadow;
+        Texture2D depth;
+        Color[,] collisionArray;
+        Color[,] shadowArray;
+        List<Character> enemies;
+        List<Character> bodies;
+        List<NPC> npcs;
+        List<DropItem> droppedItems;
+        List<Event> events;
+        List<Light> lights;
+        List<EnemySpawner> enemySpawners;
+
 
         /// <summary>
         /// Null unless a network is assigned, so check it before walking nodes.

@@ -17,6 +17,55 @@ namespace GameStateManagement
     /// </summary>
     public partial class Storage : GameComponent
     {
+        GamerServicesComponent services;
+        bool ownsServices;
+        internal bool isWorking;
+        internal bool refusedStorage;
+        internal StorageDevice device;
+
+        /// <summary>
+        /// Actions to run on the main thread at the next Update; the device selector may answer
+        /// from another thread, so the list is only touched under its lock.
+        /// </summary>
+        List<Action> mainActions = new List<Action>();
+
+        /// <summary>
+        /// The storage makes and owns its own gamer services component until one is handed in.
+        /// </summary>
+        public Storage(Game game)
+            : base(game)
+        {
+            services = new GamerServicesComponent(game);
+            ownsServices = true;
+        }
+
+        /// <summary>
+        /// Runs and clears the actions queued for the main thread.
+        /// </summary>
+        public override void Update(GameTime gameTime)
+        {
+            Action[] actions;
+            lock (mainActions)
+            {
+                actions = mainActions.ToArray();
+                mainActions.Clear();
+            }
+            foreach (Action action in actions)
+                action();
+
+            base.Update(gameTime);
+        }
+
+        /// <summary>
+        /// An owned gamer services component goes with the storage; one handed in stays.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (ownsServices)
+                services.Dispose();
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Sets the gamer services component; the storage no longer owns it.
         /// </summary>
@@ -84,6 +133,48 @@ namespace GameStateManagement
         {
             StartGettingStorageDevice();
         }
+
+        private void Queue(Action action, List<Action> list)
+        {
+            lock (list)
+                list.Add(action);
+        }
+
+        /// <summary>
+        /// Until a device is chosen, and unless the player refused one, asks for storage.
+        /// </summary>
+        private void CheckDeferredActions()
+        {
+            if (device == null && !refusedStorage)
+                GetStorage();
+        }
+
+        /// <summary>
+        /// Opens the device selector; its answer is handled in StorageDeviceSelected.
+        /// </summary>
+        private void StartGettingStorageDevice()
+        {
+            StorageDevice.BeginShowSelector(StorageDeviceSelected, null);
+        }
+
+        /// <summary>
+        /// May run on another thread, so the follow-up is queued for the main thread.
+        /// </summary>
+        private void StorageDeviceSelected(IAsyncResult result)
+        {
+            StorageDevice selected = StorageDevice.EndShowSelector(result);
+            if (selected != null)
+            {
+                device = selected;
+                IsWorking = true;
+                Queue(new Action(AfterStorageSelect), mainActions);
+            }
+            else
+            {
+                refusedStorage = true;
+                Queue(new Action(AfterNoDevice), mainActions);
+            }
+        }
         #endregion
         
 
@@ -115,6 +206,13 @@ namespace GameStateManagement
         /// </summary>
         private partial class HighscoreOrdering : Comparer<Highscore>
         {
+            /// <summary>
+            /// The higher score comes first.
+            /// </summary>
+            public override int Compare(Highscore x, Highscore y)
+            {
+                return y.Score.CompareTo(x.Score);
+            }
         }
         #endregion
     }

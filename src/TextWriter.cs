@@ -20,6 +20,15 @@ namespace GameStateManagement
         public static byte fadeTimer2;
 
         /// <summary>
+        /// The speakers' portraits, their old copies, and the blank portrait they fall back to.
+        /// </summary>
+        public static Texture2D speaker1;
+        public static Texture2D speaker1old;
+        public static Texture2D speaker2;
+        public static Texture2D speaker2old;
+        public static Texture2D empty;
+
+        /// <summary>
         /// Clears both speaker slots, their old copies and the fade timers, then marks the writer
         /// as not loaded.
         /// </summary>

@@ -5,7 +5,7 @@ namespace GameStateManagement
     public class Timing
     {
         static long baseTicks;
-        static double tickScale;
+        static double tickScale = 1;
 
         /// <summary>
         /// Only the low 28 bits of the clock are used, so that part wraps back to zero about every

@@ -1,7 +1,5 @@
 using Microsoft.Xna.Framework;
 
-using Anarian.Misc;
-using Anarian.Enums;
 
 namespace GameStateManagement
 {

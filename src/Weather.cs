@@ -1,6 +1,4 @@
 using Microsoft.Xna.Framework.Graphics;
-using GameStateManagement.Environment;
-using Anarian.Enums;
 using Microsoft.Xna.Framework;
 
 namespace GameStateManagement

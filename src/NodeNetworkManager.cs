@@ -1,0 +1,9 @@
+namespace GameStateManagement
+{
+    /// <summary>
+    /// Manages the network of nodes on a stage; each Node points back to its manager.
+    /// </summary>
+    public class NodeNetworkManager
+    {
+    }
+}
