@@ -17,7 +17,7 @@ namespace GameStateManagement
     /// </summary>
     public partial class Storage : GameComponent
     {
-        GamerServicesComponent services;
+        internal GamerServicesComponent services;
         bool ownsServices;
         internal bool isWorking;
         internal bool refusedStorage;
