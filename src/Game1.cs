@@ -46,7 +46,6 @@ namespace GameStateManagement
             screenManager.AddScreen(new MainMenuScreen());
         }
 
-
         /// <summary>
         /// UnloadContent will be called once per game and is the place to unload
         /// all content.

@@ -15,6 +15,11 @@ namespace GameStateManagement.Tests
             this.fixture = fixture;
         }
 
+        void Request(Network network, HighScoreSessionType type)
+        {
+            network.SetSessionTypeDesired(type, NetworkSessionType.Local, matchParams, 1, 2);
+        }
+
         class RetryingNetwork : Network
         {
             public RetryingNetwork(Game game) : base(game) { }
@@ -38,10 +43,10 @@ namespace GameStateManagement.Tests
         public void SameRequestKeepsTheSessionWhileTryAgainReplacesIt()
         {
             RetryingNetwork network = new RetryingNetwork(fixture.Game);
-            network.SetSessionTypeDesired(HighScoreSessionType.GameOnly, NetworkSessionType.Local, matchParams, 1, 2);
+            Request(network, HighScoreSessionType.GameOnly);
             NetworkSession first = network.session;
 
-            network.SetSessionTypeDesired(HighScoreSessionType.GameOnly, NetworkSessionType.Local, matchParams, 1, 2);
+            Request(network, HighScoreSessionType.GameOnly);
             Assert.Same(first, network.session);
 
             network.Retry();
@@ -50,7 +55,7 @@ namespace GameStateManagement.Tests
             Assert.True(first.IsDisposed);
             Assert.Equal(2, retried.MaxGamers);
 
-            network.SetSessionTypeDesired(HighScoreSessionType.GameOnly, NetworkSessionType.Local, matchParams, 1, 2);
+            Request(network, HighScoreSessionType.GameOnly);
             Assert.Same(retried, network.session);
         }
 
@@ -58,14 +63,14 @@ namespace GameStateManagement.Tests
         public void NoneAndDisposeLeaveNoLiveSession()
         {
             Network network = new Network(fixture.Game);
-            network.SetSessionTypeDesired(HighScoreSessionType.GameOnly, NetworkSessionType.Local, matchParams, 1, 2);
+            Request(network, HighScoreSessionType.GameOnly);
             NetworkSession first = network.session;
 
-            network.SetSessionTypeDesired(HighScoreSessionType.None, NetworkSessionType.Local, matchParams, 1, 2);
+            Request(network, HighScoreSessionType.None);
             Assert.Null(network.session);
             Assert.True(first.IsDisposed);
 
-            network.SetSessionTypeDesired(HighScoreSessionType.HighscoresOnly, NetworkSessionType.Local, matchParams, 1, 2);
+            Request(network, HighScoreSessionType.HighscoresOnly);
             NetworkSession second = network.session;
             network.Dispose();
             Assert.Null(network.session);
