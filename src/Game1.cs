@@ -19,10 +19,13 @@ namespace GameStateManagement
         CustomGraphicsDeviceManager graphics;
         ScreenManager screenManager;
         MessageDisplayComponent messageDisplay;
+        Storage storage;
+        Network network;
 
         /// <summary>
-        /// The screen manager and the notification display are components of the game; the
-        /// latter is also the IMessageDisplay service that screens look up.
+        /// The screen manager, the notification display, the storage and the network are
+        /// components of the game; the display is also the IMessageDisplay service that screens
+        /// look up.
         /// </summary>
         public Game1()
         {
@@ -35,6 +38,12 @@ namespace GameStateManagement
             messageDisplay = new MessageDisplayComponent(this);
             Components.Add(messageDisplay);
             Services.AddService(typeof(IMessageDisplay), messageDisplay);
+
+            storage = new Storage(this);
+            Components.Add(storage);
+
+            network = new Network(this);
+            Components.Add(network);
         }
 
         /// <summary>

@@ -25,6 +25,8 @@ namespace GameStateManagement.Tests
                 Assert.Same(screenManager, screen.ScreenManager);
                 Assert.NotNull(screen.content);
             });
+            Assert.Single(fixture.Game.Components.OfType<Storage>());
+            Assert.Single(fixture.Game.Components.OfType<Network>());
         }
     }
 }

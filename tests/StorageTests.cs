@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using Microsoft.Xna.Framework;
@@ -68,10 +69,15 @@ namespace GameStateManagement.Tests
 
         static void UpdateUntil(Storage storage, Func<bool> done)
         {
+            UpdateUntil(() => storage.Update(new GameTime()), done);
+        }
+
+        static void UpdateUntil(Action frame, Func<bool> done)
+        {
             Stopwatch clock = Stopwatch.StartNew();
             while (!done() && clock.Elapsed < TimeSpan.FromSeconds(10))
             {
-                storage.Update(new GameTime());
+                frame();
                 Thread.Sleep(10);
             }
             Assert.True(done());
@@ -80,10 +86,10 @@ namespace GameStateManagement.Tests
         [Fact]
         public void ReselectingChoosesTheDeviceAfterUpdates()
         {
-            Storage storage = new Storage(fixture.Game);
+            Storage storage = fixture.Game.Components.OfType<Storage>().Single();
 
             storage.ReselectStorage();
-            UpdateUntil(storage, () => storage.device != null);
+            UpdateUntil(fixture.Game.RunOneFrame, () => storage.device != null);
 
             Assert.True(storage.isWorking);
         }
