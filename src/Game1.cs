@@ -19,8 +19,6 @@ namespace GameStateManagement
         CustomGraphicsDeviceManager graphics;
         ScreenManager screenManager;
         MessageDisplayComponent messageDisplay;
-        Storage storage;
-        Network network;
 
         /// <summary>
         /// The screen manager, the notification display, the storage and the network are
@@ -38,12 +36,8 @@ namespace GameStateManagement
             messageDisplay = new MessageDisplayComponent(this);
             Components.Add(messageDisplay);
             Services.AddService(typeof(IMessageDisplay), messageDisplay);
-
-            storage = new Storage(this);
-            Components.Add(storage);
-
-            network = new Network(this);
-            Components.Add(network);
+            Components.Add(new Storage(this));
+            Components.Add(new Network(this));
         }
 
         /// <summary>
