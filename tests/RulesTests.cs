@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -17,11 +18,15 @@ namespace GameStateManagement.Tests
             Thread.Sleep(50);
             Assert.NotEqual(before, Timing.NowTicks);
 
+            // Nothing has jumped yet, so the clock reads the time of day in ticks.
+            long earliest = DateTime.Now.Ticks;
+            long now = Timing.NowTicks;
+            Assert.InRange(now, earliest - 128, DateTime.Now.Ticks + 128);
+
             const long jump = 1000000000000L;
             before = Timing.NowTicks;
             Timing.JumpTime(jump);
-            // The clock's low bits may wrap once between the two reads.
-            Assert.InRange(Timing.NowTicks - before, jump - 0x10000000, jump + 0x10000000);
+            Assert.InRange(Timing.NowTicks - before, jump, jump + 10000000);
         }
     }
 
