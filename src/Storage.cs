@@ -99,7 +99,7 @@ namespace GameStateManagement
             refusedStorage = false;
             device = null;
 
-            Queue(new Action(AfterStorageSelect), mainActions);
+            Queue(AfterStorageSelect, mainActions);
         }
 
 
@@ -167,12 +167,12 @@ namespace GameStateManagement
             {
                 device = selected;
                 IsWorking = true;
-                Queue(new Action(AfterStorageSelect), mainActions);
+                Queue(AfterStorageSelect, mainActions);
             }
             else
             {
                 refusedStorage = true;
-                Queue(new Action(AfterNoDevice), mainActions);
+                Queue(AfterNoDevice, mainActions);
             }
         }
         #endregion
