@@ -8,7 +8,7 @@ using Microsoft.Xna.Framework.Storage;
 
 namespace GameStateManagement
 {
-    internal partial class ArenaGameplayScreen : GameScreen
+    internal class ArenaGameplayScreen : GameScreen
     {
         public override void UnloadContent()
         {

@@ -11,7 +11,7 @@ namespace GameStateManagement
     /// It draws a background image that remains fixed in place regardless
     /// of whatever transitions the screens on top of it may be doing.
     /// </summary>
-    internal partial class BackgroundScreen : GameScreen
+    internal class BackgroundScreen : GameScreen
     {
         PostProcessing PP;
         float menuLocation;

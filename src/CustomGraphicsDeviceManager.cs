@@ -3,7 +3,7 @@ using Microsoft.Xna.Framework.Graphics;
 
 namespace GameStateManagement
 {
-    public partial class CustomGraphicsDeviceManager : GraphicsDeviceManager
+    public class CustomGraphicsDeviceManager : GraphicsDeviceManager
     {
         bool isWideScreenOnly;
         static float WideScreenRatio;

@@ -75,7 +75,7 @@ namespace GameStateManagement
     }
     #region EventArgs
 
-    internal partial class OperationCompletedEventArgs : EventArgs
+    internal class OperationCompletedEventArgs : EventArgs
     {
         IAsyncResult asyncResult;
         PlayerIndex playerIndex;
@@ -106,7 +106,7 @@ namespace GameStateManagement
     }
 
 
-    internal partial class PlayerIndexEventArgs : EventArgs
+    internal class PlayerIndexEventArgs : EventArgs
     {
         PlayerIndex playerIndex;
 

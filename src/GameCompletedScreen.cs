@@ -9,7 +9,7 @@ using Microsoft.Xna.Framework.Input;
 
 namespace GameStateManagement
 {
-    internal partial class GameCompletedScreen : GameScreen
+    internal class GameCompletedScreen : GameScreen
     {
         
         int scrollProgress;

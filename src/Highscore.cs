@@ -27,7 +27,7 @@ namespace GameStateManagement
         }
 
     }
-    public partial class WriteMarshal : Marshal
+    public class WriteMarshal : Marshal
     {
         System.IO.BinaryWriter writer;
 
@@ -53,7 +53,7 @@ namespace GameStateManagement
 
         #endregion
     }
-    public partial class ReadMarshal : Marshal
+    public class ReadMarshal : Marshal
     {
         System.IO.BinaryReader reader;
 

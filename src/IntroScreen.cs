@@ -12,7 +12,7 @@ using Microsoft.Xna.Framework.Input;
 
 namespace GameStateManagement
 {
-    internal partial class IntroScreen : GameScreen
+    internal class IntroScreen : GameScreen
     {
         
         PostProcessing PP;
@@ -34,7 +34,7 @@ namespace GameStateManagement
     /// be enumerated.
     /// </summary>
     /// <typeparam name="T">The type of elements in the hash set.</typeparam>
-    public partial class HashSet<T> : IEnumerable<T> where T : class
+    public class HashSet<T> : IEnumerable<T> where T : class
     {
         /// <summary>
         /// Declared in GameStateManagement, so for code in this namespace this HashSet takes
@@ -113,7 +113,7 @@ namespace GameStateManagement
         /// <summary>
         /// Enumerates the values in a HashSet.
         /// </summary>
-        private partial struct ValueEnumerator : IEnumerator<T>, IDisposable
+        private struct ValueEnumerator : IEnumerator<T>, IDisposable
         {
 
 

@@ -9,7 +9,7 @@ using Microsoft.Xna.Framework.Media;
 
 namespace GameStateManagement
 {
-    internal partial class ItemPopUp : GameScreen
+    internal class ItemPopUp : GameScreen
     {
         int hold;
         string Item; //literally, the item, e.g. "Hero's Hamburger"

@@ -9,7 +9,7 @@ using Microsoft.Xna.Framework.Storage;
 
 namespace GameStateManagement
 {
-    public partial class Level : GameScreen
+    public class Level : GameScreen
     {
         public bool ScriptContentLoaded = false;
 

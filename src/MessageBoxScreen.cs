@@ -8,7 +8,7 @@ using Microsoft.Xna.Framework.Storage;
 
 namespace GameStateManagement
 {
-    internal partial class MessageBoxScreen : GameScreen
+    internal class MessageBoxScreen : GameScreen
     {
         string message; //Not in use
         /// <summary>

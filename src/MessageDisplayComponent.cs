@@ -13,7 +13,7 @@ namespace GameStateManagement
     /// Component which displays notification messages
     /// when gameplay events happen (for instance, Player 1 joins).
     /// </summary>
-    partial class MessageDisplayComponent : DrawableGameComponent, IMessageDisplay
+    class MessageDisplayComponent : DrawableGameComponent, IMessageDisplay
     {
         #region NotificationMessage Class
 
@@ -21,7 +21,7 @@ namespace GameStateManagement
         /// <summary>
         /// Stores the text and time of a notification.
         /// </summary>
-        internal partial class NotificationMessage
+        internal class NotificationMessage
         {
             public string Text;
             public float Position;

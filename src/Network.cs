@@ -15,7 +15,7 @@ namespace GameStateManagement
     /// <summary>
     /// This class is a wrapper over the Xbox Networking interface.
     /// </summary>
-    public partial class Network : GameComponent
+    public class Network : GameComponent
     {
         #region Fleshed Out Network Classes
 
@@ -134,7 +134,7 @@ namespace GameStateManagement
 
         #region JoinedGamer private class
 
-        partial class JoinedGamer
+        class JoinedGamer
         {
             NetworkGamer gamer;
             int ix;

@@ -8,7 +8,7 @@ using Microsoft.Xna.Framework.Storage;
 
 namespace GameStateManagement
 {
-    internal partial class PauseMenuScreen : MenuScreen
+    internal class PauseMenuScreen : MenuScreen
     {
 
         #region Initialization

@@ -10,7 +10,7 @@ using Microsoft.Xna.Framework.Storage;
 
 namespace GameStateManagement
 {
-    internal partial class SanctuaryScreen : GameScreen
+    internal class SanctuaryScreen : GameScreen
     {
 
         #region Overridden GameScreen Methods

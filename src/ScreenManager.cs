@@ -7,7 +7,7 @@ using Microsoft.Xna.Framework.Net;
 
 namespace GameStateManagement
 {
-    public partial class ScreenManager : DrawableGameComponent
+    public class ScreenManager : DrawableGameComponent
     {
         #region Fields
 

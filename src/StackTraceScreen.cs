@@ -8,7 +8,7 @@ using Microsoft.Xna.Framework.Storage;
 
 namespace GameStateManagement
 {
-    internal partial class StackTraceScreen : GameScreen
+    internal class StackTraceScreen : GameScreen
     {
         string message; //Not in use
         /// <summary>

@@ -10,7 +10,7 @@ using Microsoft.Xna.Framework.Storage;
 
 namespace GameStateManagement
 {
-    public partial class Stage
+    public class Stage
     {
         /// <summary>
         /// Every property in this block is write-only; values go straight into private fields that

@@ -15,7 +15,7 @@ namespace GameStateManagement
     /// Component which wraps the Xbox Storage API in a layer of helper functions
     /// layered over the top.
     /// </summary>
-    public partial class Storage : GameComponent
+    public class Storage : GameComponent
     {
         internal GamerServicesComponent services;
         bool ownsServices;
@@ -204,7 +204,7 @@ namespace GameStateManagement
         /// <summary>
         /// Ordering used for score lists.
         /// </summary>
-        private partial class HighscoreOrdering : Comparer<Highscore>
+        private class HighscoreOrdering : Comparer<Highscore>
         {
             /// <summary>
             /// The higher score comes first.

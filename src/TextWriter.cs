@@ -8,7 +8,7 @@ using Microsoft.Xna.Framework.Storage;
 
 namespace GameStateManagement
 {
-    public partial class TextWriter
+    public class TextWriter
     {
         /// <summary>
         /// Static, so changing the width changes wrapping for every caller.

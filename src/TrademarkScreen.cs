@@ -9,7 +9,7 @@ using Microsoft.Xna.Framework.Input;
 
 namespace GameStateManagement
 {
-    internal partial class TrademarkScreen : GameScreen
+    internal class TrademarkScreen : GameScreen
     {
         #region Fields and Initialization
 

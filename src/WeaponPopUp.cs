@@ -9,7 +9,7 @@ using Microsoft.Xna.Framework.Media;
 
 namespace GameStateManagement
 {
-    internal partial class WeaponPopUp : GameScreen
+    internal class WeaponPopUp : GameScreen
     {
         int hold;
         string message;
