@@ -26,7 +26,7 @@ namespace GameStateManagement.Tests
             const long jump = 1000000000000L;
             before = Timing.NowTicks;
             Timing.JumpTime(jump);
-            Assert.InRange(Timing.NowTicks - before, jump, jump + 10000000);
+            Assert.InRange(Timing.NowTicks - before, jump, jump + TimeSpan.TicksPerSecond);
         }
     }
 
